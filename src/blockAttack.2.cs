@@ -557,6 +557,7 @@ namespace nordaLin {
             this.Controls.Add(this.lblLives);
             this.Controls.Add(this.lblHighScore);
             this.Controls.Add(this.lblLevel);
+            this.KeyPreview = true;
             this.Name = "blockAttack";
             this.Text = "BLOCK ATTACK";
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.field_KeyDown);
