@@ -153,13 +153,13 @@ namespace nordaLin
             }
         }
         /// <summary>
-        /// The test is for equality, so totalFallen must step by one at a time and be reset to 0
-        /// here. Collision handlers also increment it without calling levels(); if one of them
-        /// steps past goal, no level-up fires until the counter is reset elsewhere.
+        /// Levels up once totalFallen reaches or passes goal, and resets it to 0 here. Collision
+        /// handlers also increment it without calling levels(), so a catch that lands on or past
+        /// goal levels up at the next fall.
         /// </summary>
         private void levels()
         {
-            if(totalFallen == goal)
+            if(totalFallen >= goal)
             {
                  level++;
                  lblLevel.Text = "Level: " + level;
@@ -372,12 +372,12 @@ namespace nordaLin
             }
         }
         /// <summary>
-        /// Fires only when lives is exactly 0; lives is reset to 5 here so this check does not fire
+        /// Fires when lives is 0 or fewer; lives is reset to 5 here so this check does not fire
         /// again on later ticks.
         /// </summary>
         private void gameOver()
         {
-            if (lives == 0)
+            if (lives <= 0)
             {
                 lives = 5;
                 pause();

@@ -244,6 +244,19 @@ namespace nordaLin.Tests
         }
 
         [Fact]
+        public void catchLandingOnTheGoalStillLevelsUpAtTheNextFall()
+        {
+            start();
+            fallenBlocks(49);
+            onFigure("orange1");
+            tick();
+            fall(1);
+            tick();
+            Assert.Equal("Level: 2", c("lblLevel").Text);
+            Assert.True(c("lblLevelUp").Visible);
+        }
+
+        [Fact]
         public void noLivesEndsTheRunAndReturnLeadsToANewStart()
         {
             start();
@@ -266,6 +279,21 @@ namespace nordaLin.Tests
             int top = c("block1").Top;
             tick();
             Assert.Equal(top + 3, c("block1").Top);
+        }
+
+        [Fact]
+        public void livesBelowZeroEndTheRun()
+        {
+            start();
+            for (int i = 1; i <= 4; i++)
+            {
+                onFigure("block" + i);
+            }
+            tick();
+            onFigure("block1");
+            onFigure("block2");
+            tick();
+            Assert.True(gameOverShown());
         }
     }
 }
