@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using System.Windows.Forms;
-using nordaLin;
 using Xunit;
 
 namespace nordaLin.Tests
@@ -90,6 +89,17 @@ namespace nordaLin.Tests
             return c("lblgameOver").Visible && c("butReturn").Visible && c("pinkBackground").Visible;
         }
 
+        /// <summary>Level 1, 5 lives, score 0, and the blocks fall by the first level's speed.</summary>
+        void newRunShows()
+        {
+            Assert.Equal("Level: 1", c("lblLevel").Text);
+            Assert.Equal("Lives: 5", c("lblLives").Text);
+            Assert.Equal("Your Score: 0", c("lblScore").Text);
+            int top = c("block1").Top;
+            tick();
+            Assert.Equal(top + 3, c("block1").Top);
+        }
+
         [Fact]
         public void homeScreenShowsAtStart()
         {
@@ -135,13 +145,7 @@ namespace nordaLin.Tests
             {
                 Assert.False(c(name).Visible, name);
             }
-            Assert.Equal("Level: 1", c("lblLevel").Text);
-            Assert.Equal("Lives: 5", c("lblLives").Text);
-            Assert.Equal("Your Score: 0", c("lblScore").Text);
-
-            int top = c("block1").Top;
-            tick();
-            Assert.Equal(top + 3, c("block1").Top);
+            newRunShows();
         }
 
         [Fact]
@@ -274,11 +278,7 @@ namespace nordaLin.Tests
             Assert.False(gameOverShown());
             Assert.True(c("butStart").Visible);
             start();
-            Assert.Equal("Level: 1", c("lblLevel").Text);
-            Assert.Equal("Lives: 5", c("lblLives").Text);
-            int top = c("block1").Top;
-            tick();
-            Assert.Equal(top + 3, c("block1").Top);
+            newRunShows();
         }
 
         [Fact]
