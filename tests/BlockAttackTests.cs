@@ -74,6 +74,7 @@ namespace nordaLin.Tests
             }
         }
 
+        /// <summary>Ticks whole tens of pink blocks off the bottom; the rest fall on the next tick.</summary>
         void fallenBlocks(int count)
         {
             for (; count >= 10; count -= 10)
