@@ -6,8 +6,8 @@ namespace nordaLin
     public partial class blockAttack : Form
     {
         /// <summary>
-        /// Horizontal step per tick in pixels; set to -8 or 8 by the arrow keys and to 0 at a wall
-        /// or after a level-up, so the figure keeps moving until stopped.
+        /// Horizontal step per tick in pixels; set to -8 or 8 by the arrow keys and to 0 at a wall,
+        /// after a level-up or at a new run, so the figure keeps moving until stopped.
         /// </summary>
         private int speedX;  
         private int speedY = 3;
@@ -205,6 +205,7 @@ namespace nordaLin
             lblLevel.Text = "Level: " + level;
             totalFallen = 0;
             speedY = 3;
+            speedX = 0;
             // Same spot as the designer location, so a new run starts where the first one did.
             stickMan.Top = 437;
             stickMan.Left = 620;
