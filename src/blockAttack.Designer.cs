@@ -507,7 +507,7 @@ namespace nordaLin {
             this.lblOkay.Text = "OKAY!";
             this.lblOkay.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblOkay.Visible = false;
-            this.lblOkay.Click += new System.EventHandler(this.lblOkay_Click_1);
+            this.lblOkay.Click += new System.EventHandler(this.lblOkay_Click);
             // 
             // blockAttack
             // 
@@ -560,7 +560,7 @@ namespace nordaLin {
             this.KeyPreview = true;
             this.Name = "blockAttack";
             this.Text = "BLOCK ATTACK";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.field_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.blockAttack_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.stickMan)).EndInit();
             this.ResumeLayout(false);
 

@@ -292,7 +292,7 @@ namespace nordaLin
         /// handler, so the figure keeps moving until it hits a wall. The key name is also written
         /// into the figure's Text.
         /// </summary>
-        private void field_KeyDown(object sender, KeyEventArgs e) 
+        private void blockAttack_KeyDown(object sender, KeyEventArgs e) 
         {
             if (pauseGame == false)
             {
@@ -592,7 +592,7 @@ namespace nordaLin
         /// Resumes after a level-up. Zeroing speedX stops a move carried over from before the
         /// pause.
         /// </summary>
-        private void lblOkay_Click_1(object sender, EventArgs e)
+        private void lblOkay_Click(object sender, EventArgs e)
         {
             pauseGame = false;
             lblLevelUp.Visible = false;
